@@ -13,8 +13,7 @@ public partial class DigitalDisplay : UserControl {
     public int[] body {
         get => bodyValue;
         set {
-            // Stores the caller's array itself; later edits to it trigger no repaint.
-            bodyValue = value;
+            bodyValue = (int[]) value?.Clone();
             Invalidate();
         }
     } int[] bodyValue = new int[256];
