@@ -3,6 +3,7 @@ namespace druid
     using System;
     using System.ComponentModel;
     using System.Drawing;
+    using System.Globalization;
     using System.IO;
     using System.Windows.Forms;
 
@@ -131,7 +132,7 @@ namespace druid
                 MessageBox.Show("Heslo1 je neplatné!", "Password incorect!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 this.toolStripStatusLabel1.Text = "Připraven";
             }
-            else if (this.textBox4.Text.Length != 6)
+            else if ((this.textBox4.Text.Length != 6) || !uint.TryParse(this.textBox4.Text, NumberStyles.None, CultureInfo.InvariantCulture, out _))
             {
                 MessageBox.Show("Heslo2 je neplatné!", "Password incorect!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 this.toolStripStatusLabel1.Text = "Připraven";

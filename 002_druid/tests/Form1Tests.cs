@@ -128,7 +128,8 @@ public class Form1Tests : IDisposable {
     [Theory]
     [InlineData("0000000", "000000", "Heslo1 je neplatné!")]
     [InlineData("00000000", "00000", "Heslo2 je neplatné!")]
-    public void DecryptRefusesAPasswordOfTheWrongLength(string password1, string password2, string message) {
+    [InlineData("00000000", "12345a", "Heslo2 je neplatné!")]
+    public void DecryptRefusesAnInvalidPassword(string password1, string password2, string message) {
         Enter("textBox1", "původní");
         Enter("textBox2", "xyz");
         Enter("textBox3", password1);
