@@ -70,6 +70,7 @@ namespace druid
         private ToolStripMenuItem exportToolStripMenuItem;
         private SaveFileDialog saveFileDialog3;
         private OpenFileDialog openFileDialog3;
+        private bool probiha;
 
         public Form1()
         {
@@ -78,6 +79,11 @@ namespace druid
 
         public void sifrovat()
         {
+            if (this.probiha)
+            {
+                return;
+            }
+            this.probiha = true;
             Random random = new Random();
             int num = 0;
             int num2 = 0;
@@ -122,10 +128,16 @@ namespace druid
             MessageBox.Show("Šifrování dokončeno!", "Hotovo!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             this.toolStripProgressBar1.Value = 0;
             this.toolStripStatusLabel1.Text = "Připraven";
+            this.probiha = false;
         }
 
         private void desifrovat()
         {
+            if (this.probiha)
+            {
+                return;
+            }
+            this.probiha = true;
             this.toolStripStatusLabel1.Text = "Ověřuji";
             if (this.textBox3.Text.Length != 8)
             {
@@ -141,6 +153,7 @@ namespace druid
             {
                 this.desifruj();
             }
+            this.probiha = false;
         }
 
         private void desifruj()
@@ -662,7 +675,7 @@ namespace druid
 
         private void saveFileDialog1_FileOk(object sender, CancelEventArgs e)
         {
-            if (File.Exists(this.saveFileDialog1.FileName))
+            if (File.Exists(this.saveFileDialog1.FileName) || this.saveFileDialog1.FileName.EndsWith(".jd", StringComparison.OrdinalIgnoreCase))
             {
                 File.WriteAllText(this.saveFileDialog1.FileName, this.textBox2.Text);
             }
@@ -686,7 +699,7 @@ namespace druid
                 this.toolStripProgressBar1.Value = i;
                 System.Windows.Forms.Application.DoEvents();
             }
-            File.WriteAllText(this.saveFileDialog2.FileName + ".psw", str3);
+            File.WriteAllText(this.saveFileDialog2.FileName.EndsWith(".psw", StringComparison.OrdinalIgnoreCase) ? this.saveFileDialog2.FileName : (this.saveFileDialog2.FileName + ".psw"), str3);
         }
 
         private void openFileDialog1_FileOk(object sender, CancelEventArgs e)
@@ -746,7 +759,7 @@ namespace druid
             }
             string[] strArray = str2.Split(new char[] { '|' });
             this.textBox3.Text = strArray[0];
-            this.textBox4.Text = strArray[1];
+            this.textBox4.Text = (strArray.Length > 1) ? strArray[1] : "";
         }
 
         private void exportovatHesloToolStripMenuItem_Click(object sender, EventArgs e)
@@ -833,8 +846,10 @@ namespace druid
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AboutBox1 box = new AboutBox1();
-            box.ShowDialog();
+            using (AboutBox1 box = new AboutBox1())
+            {
+                box.ShowDialog();
+            }
         }
     }
 }
