@@ -14,16 +14,16 @@ namespace druid
         private ToolStripStatusLabel toolStripStatusLabel1;
         private ToolStripProgressBar toolStripProgressBar1;
         private MenuStrip menuStrip1;
-        private ToolStripMenuItem toolStripMenuItem1;
+        private ToolStripMenuItem souborToolStripMenuItem;
         private ToolStripMenuItem novýToolStripMenuItem;
-        private ToolStripSeparator uložitŠifruToolStripMenuItem;
+        private ToolStripSeparator toolStripSeparator2;
         private ToolStripMenuItem otevřítŠifruToolStripMenuItem;
         private ToolStripMenuItem otevřítZašifrováníToolStripMenuItem;
         private ToolStripSeparator toolStripMenuItem2;
         private ToolStripMenuItem uložitŠifruToolStripMenuItem1;
         private ToolStripMenuItem uložitNešifrovanýTextToolStripMenuItem;
         private ToolStripSeparator toolStripMenuItem3;
-        private ToolStripMenuItem exportovatHesloToolStripMenuItem;
+        private ToolStripMenuItem konecToolStripMenuItem;
         private ToolStripMenuItem heslaToolStripMenuItem;
         private ToolStripMenuItem importHeselToolStripMenuItem;
         private ToolStripMenuItem exportHeselToolStripMenuItem;
@@ -36,10 +36,10 @@ namespace druid
         private ToolStripButton newToolStripButton;
         private ToolStripDropDownButton openToolStripButton;
         private ToolStripDropDownButton saveToolStripButton;
-        private ToolStripDropDownButton printToolStripButton;
+        private ToolStripDropDownButton heslaToolStripButton;
         private ToolStripSeparator toolStripSeparator;
-        private ToolStripButton cutToolStripButton;
-        private ToolStripButton copyToolStripButton;
+        private ToolStripButton zašifrovatToolStripButton;
+        private ToolStripButton dešifrovatToolStripButton;
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripButton helpToolStripButton;
         private TextBox textBox1;
@@ -57,7 +57,7 @@ namespace druid
         private Label label3;
         private ValviBex.Prepinac prepinac2;
         private PictureBox pictureBox2;
-        private ToolStripMenuItem toolStripMenuItem4;
+        private ToolStripMenuItem otevřítŠifruToolStripMenuItem1;
         private ToolStripMenuItem otevřítTextKZašifrováníToolStripMenuItem;
         private ImageList imageList1;
         private SaveFileDialog saveFileDialog1;
@@ -243,16 +243,16 @@ namespace druid
             this.toolStripProgressBar1 = new ToolStripProgressBar();
             this.toolStripStatusLabel1 = new ToolStripStatusLabel();
             this.menuStrip1 = new MenuStrip();
-            this.toolStripMenuItem1 = new ToolStripMenuItem();
+            this.souborToolStripMenuItem = new ToolStripMenuItem();
             this.novýToolStripMenuItem = new ToolStripMenuItem();
-            this.uložitŠifruToolStripMenuItem = new ToolStripSeparator();
+            this.toolStripSeparator2 = new ToolStripSeparator();
             this.otevřítŠifruToolStripMenuItem = new ToolStripMenuItem();
             this.otevřítZašifrováníToolStripMenuItem = new ToolStripMenuItem();
             this.toolStripMenuItem2 = new ToolStripSeparator();
             this.uložitŠifruToolStripMenuItem1 = new ToolStripMenuItem();
             this.uložitNešifrovanýTextToolStripMenuItem = new ToolStripMenuItem();
             this.toolStripMenuItem3 = new ToolStripSeparator();
-            this.exportovatHesloToolStripMenuItem = new ToolStripMenuItem();
+            this.konecToolStripMenuItem = new ToolStripMenuItem();
             this.heslaToolStripMenuItem = new ToolStripMenuItem();
             this.importHeselToolStripMenuItem = new ToolStripMenuItem();
             this.exportHeselToolStripMenuItem = new ToolStripMenuItem();
@@ -264,17 +264,17 @@ namespace druid
             this.toolStrip1 = new ToolStrip();
             this.newToolStripButton = new ToolStripButton();
             this.openToolStripButton = new ToolStripDropDownButton();
-            this.toolStripMenuItem4 = new ToolStripMenuItem();
+            this.otevřítŠifruToolStripMenuItem1 = new ToolStripMenuItem();
             this.otevřítTextKZašifrováníToolStripMenuItem = new ToolStripMenuItem();
             this.saveToolStripButton = new ToolStripDropDownButton();
             this.uložitŠifruToolStripMenuItem2 = new ToolStripMenuItem();
             this.uložitNešifrovanýTextToolStripMenuItem1 = new ToolStripMenuItem();
-            this.printToolStripButton = new ToolStripDropDownButton();
+            this.heslaToolStripButton = new ToolStripDropDownButton();
             this.importToolStripMenuItem = new ToolStripMenuItem();
             this.exportToolStripMenuItem = new ToolStripMenuItem();
             this.toolStripSeparator = new ToolStripSeparator();
-            this.cutToolStripButton = new ToolStripButton();
-            this.copyToolStripButton = new ToolStripButton();
+            this.zašifrovatToolStripButton = new ToolStripButton();
+            this.dešifrovatToolStripButton = new ToolStripButton();
             this.toolStripSeparator1 = new ToolStripSeparator();
             this.helpToolStripButton = new ToolStripButton();
             this.textBox1 = new TextBox();
@@ -321,23 +321,23 @@ namespace druid
             this.toolStripStatusLabel1.Name = "toolStripStatusLabel1";
             this.toolStripStatusLabel1.Size = new Size(0x35, 0x11);
             this.toolStripStatusLabel1.Text = "Připraven";
-            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.heslaToolStripMenuItem, this.šifrováníToolStripMenuItem, this.nápovědaToolStripMenuItem });
+            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.souborToolStripMenuItem, this.heslaToolStripMenuItem, this.šifrováníToolStripMenuItem, this.nápovědaToolStripMenuItem });
             this.menuStrip1.Location = new Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new Size(760, 0x18);
             this.menuStrip1.TabIndex = 1;
             this.menuStrip1.Text = "menuStrip1";
-            this.toolStripMenuItem1.DropDownItems.AddRange(new ToolStripItem[] { this.novýToolStripMenuItem, this.uložitŠifruToolStripMenuItem, this.otevřítŠifruToolStripMenuItem, this.otevřítZašifrováníToolStripMenuItem, this.toolStripMenuItem2, this.uložitŠifruToolStripMenuItem1, this.uložitNešifrovanýTextToolStripMenuItem, this.toolStripMenuItem3, this.exportovatHesloToolStripMenuItem });
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new Size(0x35, 20);
-            this.toolStripMenuItem1.Text = "Soubor";
+            this.souborToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.novýToolStripMenuItem, this.toolStripSeparator2, this.otevřítŠifruToolStripMenuItem, this.otevřítZašifrováníToolStripMenuItem, this.toolStripMenuItem2, this.uložitŠifruToolStripMenuItem1, this.uložitNešifrovanýTextToolStripMenuItem, this.toolStripMenuItem3, this.konecToolStripMenuItem });
+            this.souborToolStripMenuItem.Name = "souborToolStripMenuItem";
+            this.souborToolStripMenuItem.Size = new Size(0x35, 20);
+            this.souborToolStripMenuItem.Text = "Soubor";
             this.novýToolStripMenuItem.Image = (Image) resources.GetObject("novýToolStripMenuItem.Image");
             this.novýToolStripMenuItem.Name = "novýToolStripMenuItem";
             this.novýToolStripMenuItem.Size = new Size(0xc2, 0x16);
             this.novýToolStripMenuItem.Text = "Nový";
             this.novýToolStripMenuItem.Click += new EventHandler(this.novýToolStripMenuItem_Click);
-            this.uložitŠifruToolStripMenuItem.Name = "uložitŠifruToolStripMenuItem";
-            this.uložitŠifruToolStripMenuItem.Size = new Size(0xbf, 6);
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new Size(0xbf, 6);
             this.otevřítŠifruToolStripMenuItem.Image = (Image) resources.GetObject("otevřítŠifruToolStripMenuItem.Image");
             this.otevřítŠifruToolStripMenuItem.Name = "otevřítŠifruToolStripMenuItem";
             this.otevřítŠifruToolStripMenuItem.Size = new Size(0xc2, 0x16);
@@ -360,11 +360,11 @@ namespace druid
             this.uložitNešifrovanýTextToolStripMenuItem.Click += new EventHandler(this.uložitNešifrovanýTextToolStripMenuItem_Click);
             this.toolStripMenuItem3.Name = "toolStripMenuItem3";
             this.toolStripMenuItem3.Size = new Size(0xbf, 6);
-            this.exportovatHesloToolStripMenuItem.Image = (Image) resources.GetObject("exportovatHesloToolStripMenuItem.Image");
-            this.exportovatHesloToolStripMenuItem.Name = "exportovatHesloToolStripMenuItem";
-            this.exportovatHesloToolStripMenuItem.Size = new Size(0xc2, 0x16);
-            this.exportovatHesloToolStripMenuItem.Text = "Konec";
-            this.exportovatHesloToolStripMenuItem.Click += new EventHandler(this.exportovatHesloToolStripMenuItem_Click);
+            this.konecToolStripMenuItem.Image = (Image) resources.GetObject("konecToolStripMenuItem.Image");
+            this.konecToolStripMenuItem.Name = "konecToolStripMenuItem";
+            this.konecToolStripMenuItem.Size = new Size(0xc2, 0x16);
+            this.konecToolStripMenuItem.Text = "Konec";
+            this.konecToolStripMenuItem.Click += new EventHandler(this.konecToolStripMenuItem_Click);
             this.heslaToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.importHeselToolStripMenuItem, this.exportHeselToolStripMenuItem });
             this.heslaToolStripMenuItem.Name = "heslaToolStripMenuItem";
             this.heslaToolStripMenuItem.Size = new Size(0x2d, 20);
@@ -399,7 +399,7 @@ namespace druid
             this.aboutToolStripMenuItem.Size = new Size(0x98, 0x16);
             this.aboutToolStripMenuItem.Text = "About";
             this.aboutToolStripMenuItem.Click += new EventHandler(this.aboutToolStripMenuItem_Click);
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.newToolStripButton, this.openToolStripButton, this.saveToolStripButton, this.printToolStripButton, this.toolStripSeparator, this.cutToolStripButton, this.copyToolStripButton, this.toolStripSeparator1, this.helpToolStripButton });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.newToolStripButton, this.openToolStripButton, this.saveToolStripButton, this.heslaToolStripButton, this.toolStripSeparator, this.zašifrovatToolStripButton, this.dešifrovatToolStripButton, this.toolStripSeparator1, this.helpToolStripButton });
             this.toolStrip1.Location = new Point(0, 0x18);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new Size(760, 0x19);
@@ -413,16 +413,16 @@ namespace druid
             this.newToolStripButton.Text = "&New";
             this.newToolStripButton.Click += new EventHandler(this.newToolStripButton_Click);
             this.openToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.openToolStripButton.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem4, this.otevřítTextKZašifrováníToolStripMenuItem });
+            this.openToolStripButton.DropDownItems.AddRange(new ToolStripItem[] { this.otevřítŠifruToolStripMenuItem1, this.otevřítTextKZašifrováníToolStripMenuItem });
             this.openToolStripButton.Image = (Image) resources.GetObject("openToolStripButton.Image");
             this.openToolStripButton.ImageTransparentColor = Color.Magenta;
             this.openToolStripButton.Name = "openToolStripButton";
             this.openToolStripButton.Size = new Size(0x1d, 0x16);
             this.openToolStripButton.Text = "&Open";
-            this.toolStripMenuItem4.Name = "toolStripMenuItem4";
-            this.toolStripMenuItem4.Size = new Size(0xcd, 0x16);
-            this.toolStripMenuItem4.Text = "Otevřít šifru";
-            this.toolStripMenuItem4.Click += new EventHandler(this.toolStripMenuItem4_Click);
+            this.otevřítŠifruToolStripMenuItem1.Name = "otevřítŠifruToolStripMenuItem1";
+            this.otevřítŠifruToolStripMenuItem1.Size = new Size(0xcd, 0x16);
+            this.otevřítŠifruToolStripMenuItem1.Text = "Otevřít šifru";
+            this.otevřítŠifruToolStripMenuItem1.Click += new EventHandler(this.otevřítŠifruToolStripMenuItem1_Click);
             this.otevřítTextKZašifrováníToolStripMenuItem.Name = "otevřítTextKZašifrováníToolStripMenuItem";
             this.otevřítTextKZašifrováníToolStripMenuItem.Size = new Size(0xcd, 0x16);
             this.otevřítTextKZašifrováníToolStripMenuItem.Text = "Otevřít text k zašifrování";
@@ -442,13 +442,13 @@ namespace druid
             this.uložitNešifrovanýTextToolStripMenuItem1.Size = new Size(0xc2, 0x16);
             this.uložitNešifrovanýTextToolStripMenuItem1.Text = "Uložit nešifrovaný text";
             this.uložitNešifrovanýTextToolStripMenuItem1.Click += new EventHandler(this.uložitNešifrovanýTextToolStripMenuItem1_Click);
-            this.printToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.printToolStripButton.DropDownItems.AddRange(new ToolStripItem[] { this.importToolStripMenuItem, this.exportToolStripMenuItem });
-            this.printToolStripButton.Image = (Image) resources.GetObject("printToolStripButton.Image");
-            this.printToolStripButton.ImageTransparentColor = Color.Magenta;
-            this.printToolStripButton.Name = "printToolStripButton";
-            this.printToolStripButton.Size = new Size(0x1d, 0x16);
-            this.printToolStripButton.Text = "&Hesla";
+            this.heslaToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.heslaToolStripButton.DropDownItems.AddRange(new ToolStripItem[] { this.importToolStripMenuItem, this.exportToolStripMenuItem });
+            this.heslaToolStripButton.Image = (Image) resources.GetObject("heslaToolStripButton.Image");
+            this.heslaToolStripButton.ImageTransparentColor = Color.Magenta;
+            this.heslaToolStripButton.Name = "heslaToolStripButton";
+            this.heslaToolStripButton.Size = new Size(0x1d, 0x16);
+            this.heslaToolStripButton.Text = "&Hesla";
             this.importToolStripMenuItem.Name = "importToolStripMenuItem";
             this.importToolStripMenuItem.Size = new Size(0x75, 0x16);
             this.importToolStripMenuItem.Text = "Import";
@@ -459,20 +459,20 @@ namespace druid
             this.exportToolStripMenuItem.Click += new EventHandler(this.exportToolStripMenuItem_Click);
             this.toolStripSeparator.Name = "toolStripSeparator";
             this.toolStripSeparator.Size = new Size(6, 0x19);
-            this.cutToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.cutToolStripButton.Image = (Image) resources.GetObject("cutToolStripButton.Image");
-            this.cutToolStripButton.ImageTransparentColor = Color.Magenta;
-            this.cutToolStripButton.Name = "cutToolStripButton";
-            this.cutToolStripButton.Size = new Size(0x17, 0x16);
-            this.cutToolStripButton.Text = "Zašifrovat";
-            this.cutToolStripButton.Click += new EventHandler(this.cutToolStripButton_Click);
-            this.copyToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.copyToolStripButton.Image = (Image) resources.GetObject("copyToolStripButton.Image");
-            this.copyToolStripButton.ImageTransparentColor = Color.Magenta;
-            this.copyToolStripButton.Name = "copyToolStripButton";
-            this.copyToolStripButton.Size = new Size(0x17, 0x16);
-            this.copyToolStripButton.Text = "Dešifrovat";
-            this.copyToolStripButton.Click += new EventHandler(this.copyToolStripButton_Click);
+            this.zašifrovatToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.zašifrovatToolStripButton.Image = (Image) resources.GetObject("zašifrovatToolStripButton.Image");
+            this.zašifrovatToolStripButton.ImageTransparentColor = Color.Magenta;
+            this.zašifrovatToolStripButton.Name = "zašifrovatToolStripButton";
+            this.zašifrovatToolStripButton.Size = new Size(0x17, 0x16);
+            this.zašifrovatToolStripButton.Text = "Zašifrovat";
+            this.zašifrovatToolStripButton.Click += new EventHandler(this.zašifrovatToolStripButton_Click);
+            this.dešifrovatToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.dešifrovatToolStripButton.Image = (Image) resources.GetObject("dešifrovatToolStripButton.Image");
+            this.dešifrovatToolStripButton.ImageTransparentColor = Color.Magenta;
+            this.dešifrovatToolStripButton.Name = "dešifrovatToolStripButton";
+            this.dešifrovatToolStripButton.Size = new Size(0x17, 0x16);
+            this.dešifrovatToolStripButton.Text = "Dešifrovat";
+            this.dešifrovatToolStripButton.Click += new EventHandler(this.dešifrovatToolStripButton_Click);
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new Size(6, 0x19);
             this.helpToolStripButton.Alignment = ToolStripItemAlignment.Right;
@@ -707,7 +707,7 @@ namespace druid
             this.textBox2.Text = File.ReadAllText(this.openFileDialog1.FileName);
         }
 
-        private void toolStripMenuItem4_Click(object sender, EventArgs e)
+        private void otevřítŠifruToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             this.openFileDialog1.ShowDialog();
         }
@@ -762,7 +762,7 @@ namespace druid
             this.textBox4.Text = (strArray.Length > 1) ? strArray[1] : "";
         }
 
-        private void exportovatHesloToolStripMenuItem_Click(object sender, EventArgs e)
+        private void konecToolStripMenuItem_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Application.Exit();
         }
@@ -802,7 +802,7 @@ namespace druid
             this.sifrovat();
         }
 
-        private void cutToolStripButton_Click(object sender, EventArgs e)
+        private void zašifrovatToolStripButton_Click(object sender, EventArgs e)
         {
             this.sifrovat();
         }
@@ -812,7 +812,7 @@ namespace druid
             this.desifrovat();
         }
 
-        private void copyToolStripButton_Click(object sender, EventArgs e)
+        private void dešifrovatToolStripButton_Click(object sender, EventArgs e)
         {
             this.desifrovat();
         }

@@ -99,7 +99,7 @@ public class Form1Tests : IDisposable {
     [Theory]
     [InlineData("button1")]
     [InlineData("zašifrovatToolStripMenuItem")]
-    [InlineData("cutToolStripButton")]
+    [InlineData("zašifrovatToolStripButton")]
     public void EncryptMakesTwoPasswordsAndShiftsTheText(string item) {
         Enter("textBox1", "Ahoj světe");
         Assert.Equal(new[] { "Šifrování dokončeno!" }, Answering(() => Click(item)));
@@ -115,7 +115,7 @@ public class Form1Tests : IDisposable {
     [Theory]
     [InlineData("button2")]
     [InlineData("dešifrovatToolStripMenuItem")]
-    [InlineData("copyToolStripButton")]
+    [InlineData("dešifrovatToolStripButton")]
     public void DecryptGivesTheTextBackWithTheTwoPasswords(string item) {
         // Passwords "00000000" and "000000" shift by (8 * 48 / 2 / 3) - 8 = 56.
         Enter("textBox3", "00000000");
@@ -150,7 +150,7 @@ public class Form1Tests : IDisposable {
 
     [Theory]
     [InlineData("uložitŠifruToolStripMenuItem1", "otevřítŠifruToolStripMenuItem")]
-    [InlineData("uložitŠifruToolStripMenuItem2", "toolStripMenuItem4")]
+    [InlineData("uložitŠifruToolStripMenuItem2", "otevřítŠifruToolStripMenuItem1")]
     public void CipherIsSavedToAJdFileAndOpenedBack(string save, string open) {
         string file = Path.Combine(folder, "sifra");
         Enter("textBox2", "ÂÉÄzÍ");
@@ -192,7 +192,7 @@ public class Form1Tests : IDisposable {
 
     [Fact]
     public void KonecClosesTheProgram() {
-        Click("exportovatHesloToolStripMenuItem");
+        Click("konecToolStripMenuItem");
         Application.DoEvents();
         Assert.True(form.IsDisposed);
     }
