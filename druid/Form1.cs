@@ -85,45 +85,42 @@ namespace druid
             }
             this.probiha = true;
             Random random = new Random();
-            int num = 0;
-            int num2 = 0;
-            int num3 = 0;
-            string str = "";
-            string str2 = "";
+            int znak = 0;
+            int soucet2 = 0;
+            int soucet1 = 0;
+            string heslo1 = "";
+            string heslo2 = "";
             this.toolStripStatusLabel1.Text = "Generuji hesla";
             for (int i = 0; i < 8; i++)
             {
-                num = random.Next(0x30, 90);
-                num3 += num;
-                str = str + ((char) num).ToString();
+                znak = random.Next(48, 90);
+                soucet1 += znak;
+                heslo1 = heslo1 + (char) znak;
                 System.Windows.Forms.Application.DoEvents();
             }
             for (int j = 0; j < 6; j++)
             {
-                int num5 = random.Next(0, 9);
-                num2 += num5;
-                str2 = str2 + num5.ToString();
+                int cislice = random.Next(0, 9);
+                soucet2 += cislice;
+                heslo2 = heslo2 + cislice;
                 System.Windows.Forms.Application.DoEvents();
             }
             this.toolStripStatusLabel1.Text = "Výpočet";
-            this.textBox3.Text = str;
-            this.textBox4.Text = str2;
-            int num6 = (num3 + num2) / 2;
-            num6 = (num6 / 3) - 8;
+            this.textBox3.Text = heslo1;
+            this.textBox4.Text = heslo2;
+            int posun = (soucet1 + soucet2) / 2;
+            posun = (posun / 3) - 8;
             this.toolStripStatusLabel1.Text = "Šifruji";
             string text = this.textBox1.Text;
-            string str3 = "";
+            string sifra = "";
             this.toolStripProgressBar1.Maximum = text.Length;
             for (int k = 0; k < text.Length; k++)
             {
-                char ch = text[k];
-                int num8 = ch + num6;
-                char ch2 = (char) num8;
-                str3 = str3 + ch2;
+                sifra = sifra + (char) (text[k] + posun);
                 this.toolStripProgressBar1.Value = k + 1;
                 System.Windows.Forms.Application.DoEvents();
             }
-            this.textBox2.Text = str3;
+            this.textBox2.Text = sifra;
             this.toolStripStatusLabel1.Text = "Hotovo!";
             MessageBox.Show("Šifrování dokončeno!", "Hotovo!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             this.toolStripProgressBar1.Value = 0;
@@ -159,42 +156,37 @@ namespace druid
         private void desifruj()
         {
             this.toolStripStatusLabel1.Text = "Výpočet";
-            int num = 0;
-            int num2 = 0;
-            int num3 = 0;
-            string text = this.textBox3.Text;
-            string text2 = this.textBox4.Text;
-            while (num < text.Length)
+            int pozice = 0;
+            int soucet1 = 0;
+            int soucet2 = 0;
+            string heslo1 = this.textBox3.Text;
+            string heslo2 = this.textBox4.Text;
+            while (pozice < heslo1.Length)
             {
-                char ch = text[num];
-                num2 += ch;
-                num++;
+                soucet1 += heslo1[pozice];
+                pozice++;
                 System.Windows.Forms.Application.DoEvents();
             }
-            num = 0;
-            while (num < text2.Length)
+            pozice = 0;
+            while (pozice < heslo2.Length)
             {
-                string str = text2[num].ToString();
-                num3 += int.Parse(str);
-                num++;
+                soucet2 += int.Parse(heslo2[pozice].ToString());
+                pozice++;
                 System.Windows.Forms.Application.DoEvents();
             }
-            int num4 = (num2 + num3) / 2;
-            num4 = (num4 / 3) - 8;
+            int posun = (soucet1 + soucet2) / 2;
+            posun = (posun / 3) - 8;
             this.toolStripStatusLabel1.Text = "Dešifruji";
-            string text3 = this.textBox2.Text;
-            string str2 = "";
-            this.toolStripProgressBar1.Maximum = text3.Length;
-            for (int i = 0; i < text3.Length; i++)
+            string sifra = this.textBox2.Text;
+            string text = "";
+            this.toolStripProgressBar1.Maximum = sifra.Length;
+            for (int i = 0; i < sifra.Length; i++)
             {
-                char ch2 = text3[i];
-                int num6 = ch2 - num4;
-                char ch3 = (char) num6;
-                str2 = str2 + ch3;
+                text = text + (char) (sifra[i] - posun);
                 this.toolStripProgressBar1.Value = i + 1;
                 System.Windows.Forms.Application.DoEvents();
             }
-            this.textBox1.Text = str2;
+            this.textBox1.Text = text;
             this.toolStripStatusLabel1.Text = "Hotovo";
             MessageBox.Show("Dešifrace dokončena!\nPokud je dešifrovaný text nalevo čitelný, znamenáto že dešifrace byla úspěšná.", "Hotovo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             this.toolStripStatusLabel1.Text = "Připraven";
@@ -687,19 +679,16 @@ namespace druid
 
         private void saveFileDialog2_FileOk(object sender, CancelEventArgs e)
         {
-            string text = this.textBox3.Text + "|" + this.textBox4.Text;
-            string str3 = "";
-            this.toolStripProgressBar1.Maximum = text.Length;
-            for (int i = 0; i < text.Length; i++)
+            string hesla = this.textBox3.Text + "|" + this.textBox4.Text;
+            string obsah = "";
+            this.toolStripProgressBar1.Maximum = hesla.Length;
+            for (int i = 0; i < hesla.Length; i++)
             {
-                int num2 = text[i];
-                num2 -= 8;
-                char ch = (char) num2;
-                str3 = str3 + ch;
+                obsah = obsah + (char) (hesla[i] - 8);
                 this.toolStripProgressBar1.Value = i;
                 System.Windows.Forms.Application.DoEvents();
             }
-            File.WriteAllText(this.saveFileDialog2.FileName.EndsWith(".psw", StringComparison.OrdinalIgnoreCase) ? this.saveFileDialog2.FileName : (this.saveFileDialog2.FileName + ".psw"), str3);
+            File.WriteAllText(this.saveFileDialog2.FileName.EndsWith(".psw", StringComparison.OrdinalIgnoreCase) ? this.saveFileDialog2.FileName : (this.saveFileDialog2.FileName + ".psw"), obsah);
         }
 
         private void openFileDialog1_FileOk(object sender, CancelEventArgs e)
@@ -744,22 +733,18 @@ namespace druid
 
         private void openFileDialog2_FileOk(object sender, CancelEventArgs e)
         {
-            string str;
-            string str2 = "";
-            str = File.ReadAllText(this.openFileDialog2.FileName);
-            this.toolStripProgressBar1.Maximum = str.Length;
-            for (int i = 0; i < str.Length; i++)
+            string obsah = File.ReadAllText(this.openFileDialog2.FileName);
+            string text = "";
+            this.toolStripProgressBar1.Maximum = obsah.Length;
+            for (int i = 0; i < obsah.Length; i++)
             {
-                int num2 = str[i];
-                num2 += 8;
-                char ch = (char) num2;
-                str2 = str2 + ch;
+                text = text + (char) (obsah[i] + 8);
                 this.toolStripProgressBar1.Value = i;
                 System.Windows.Forms.Application.DoEvents();
             }
-            string[] strArray = str2.Split(new char[] { '|' });
-            this.textBox3.Text = strArray[0];
-            this.textBox4.Text = (strArray.Length > 1) ? strArray[1] : "";
+            string[] hesla = text.Split(new char[] { '|' });
+            this.textBox3.Text = hesla[0];
+            this.textBox4.Text = (hesla.Length > 1) ? hesla[1] : "";
         }
 
         private void konecToolStripMenuItem_Click(object sender, EventArgs e)
